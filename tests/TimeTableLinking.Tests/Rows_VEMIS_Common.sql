@@ -1,0 +1,2 @@
+INSERT INTO DM_Truong VALUES ('T00', '03');
+INSERT INTO DM_Truong VALUES ('T01', '02');
