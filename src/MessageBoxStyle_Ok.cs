@@ -44,6 +44,7 @@ namespace MessageBoxStyle
 
             Text = strTitle;
             AcceptButton = btnOk;
+            ActiveControl = btnOk;
             ClientSize = new Size(480, 260);
             Padding = new Padding(8);
             MinimizeBox = false;
