@@ -115,7 +115,7 @@ def run(db, sql, params, kind):
                     parts.append((result_set(names, rows), DONE_COUNT, SELECT, len(rows)))
                 else:
                     parts.append((b"", DONE_COUNT, 0, max(cur.rowcount, 0)))
-            except (sqlite3.Error, ValueError) as e:
+            except Exception as e:
                 parts.append((error(str(e)), DONE_ERROR, 0, 0))
                 break
     out = b""
@@ -130,14 +130,9 @@ def skip_all_headers(data):
 
 
 def read_value(data, pos):
-    """Reads one RPC parameter's TYPE_INFO and value; gives (value, new position)."""
+    """Reads one RPC parameter's TYPE_INFO and text value; gives (value, new position)."""
     kind = data[pos]
     pos += 1
-    if kind == 0x26:  # INTN
-        pos += 1
-        size = data[pos]
-        value = int.from_bytes(data[pos + 1:pos + 1 + size], "little", signed=True) if size else None
-        return value, pos + 1 + size
     wide = kind in (0xE7, 0xEF, 0x63)
     decode = (lambda b: b.decode("utf-16-le")) if wide else (lambda b: b.decode("cp1252"))
     if kind in (0x63, 0x23):  # NTEXT, TEXT: 4-byte lengths
