@@ -229,7 +229,7 @@ namespace TimeTableLinking.Globals
             // Without a connection string the method returns before filling anything, so every
             // list and g_str field keeps its earlier value.
             if (sConnect == null) return;
-            SqlConnection conn = new SqlConnection();
+            using SqlConnection conn = new SqlConnection();
             conn.ConnectionString = sConnect;
 
             ///Danh sách lấy tất cả Năm học
@@ -350,7 +350,7 @@ namespace TimeTableLinking.Globals
             String sConnectSys = new StringConnectServerVEMIS("Con_VEMIS_Common.obj").StringConnect;
             // Returning here leaves g_strMaCapTruong unchanged and lsMonHoc unfiltered.
             if (sConnectSys == null) return;
-            SqlConnection conn2 = new SqlConnection();
+            using SqlConnection conn2 = new SqlConnection();
             conn2.ConnectionString = sConnectSys;
             SqlCommand cmd7 = conn2.CreateCommand();
             cmd7.Connection.Open();
@@ -449,7 +449,7 @@ namespace TimeTableLinking.Globals
             //Khai báo danh sách chứa ID môn học
             lsNewMonHoc.Add("27", "27"); lsNewMonHoc.Add("97", "97"); lsNewMonHoc.Add("98", "98"); lsNewMonHoc.Add("99", "99");
 
-            SqlConnection conn = new SqlConnection();
+            using SqlConnection conn = new SqlConnection();
             conn.ConnectionString = sConnect;
             SqlCommand cmd = conn.CreateCommand();
             cmd.Connection.Open();

@@ -42,7 +42,7 @@ namespace TimeTableLinking.Globals
 		{
 			RegistryKey rk = baseRegistryKey ;
             // Opened read-only. A missing subkey returns null without a message.
-            RegistryKey sk1 = rk.OpenSubKey(subKey);
+            using RegistryKey sk1 = rk.OpenSubKey(subKey);
 
 			// If the RegistrySubKey doesn't exist -> (null)
 			if(sk1 == null)
@@ -52,7 +52,7 @@ namespace TimeTableLinking.Globals
 			else
 			{
 				// A value that isn't a string, such as a DWORD, fails the cast and lands in the
-				// catch, which shows the exception and returns null.
+				// catch, which shows the exception when ShowError is set and returns null.
 				try
 				{
 					//If the RegistryKey exists I get its value
@@ -61,7 +61,7 @@ namespace TimeTableLinking.Globals
 				}
 				catch(Exception e)
 				{
-					MessageBox.Show(e.ToString());
+					if (showError) MessageBox.Show(e.ToString());
 					return null;
 				}
 			}
