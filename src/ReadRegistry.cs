@@ -20,7 +20,7 @@ namespace TimeTableLinking.Globals
         }
 
 		//SubKey of the Registry to read from
-		private string subKey = "SOFTWARE\\AlsaVan VEMIS\\VEMIS_Timetable";
+		private string subKey = DEFINE.__SUB_KEY;
 
         public string SubKey
         {
